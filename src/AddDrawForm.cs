@@ -174,7 +174,7 @@ namespace MyGMTool
                 if (result > 0)
                 {
                     MessageBox.Show("插入成功");
-                    Form1 frm1 = new Form1();
+                    Form1 frm1 = Application.OpenForms["Form1"] as Form1 ?? new Form1();
                     frm1.randtype();
                 }
                 sqlcond.Dispose();
