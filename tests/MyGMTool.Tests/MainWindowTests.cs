@@ -35,36 +35,27 @@ namespace MyGMTool.Tests
             main.Show();
             DataGridView grid = Find<DataGridView>(main, "dataGridView1");
 
+            // Fills and confirms the dialog once, then cancels it if it stays open.
             string password = "wrong";
-            int okClicks = 0;
-            var texts = Messages(() => main.MainMenuStrip.Items[0].PerformClick(), f =>
+            System.Action<Form> connect = f =>
             {
-                if (f is SQLAtionForm && okClicks++ == 0)
-                {
-                    Find<TextBox>(f, "txtName").Text = "gm";
-                    Find<TextBox>(f, "txtPassword").Text = password;
-                    Find<Button>(f, "btnOK").PerformClick();
-                }
-                else if (f is SQLAtionForm)
+                TextBox box = Find<TextBox>(f, "txtPassword");
+                if (box.Text == password)
                 {
                     Find<Button>(f, "btnCancel").PerformClick();
+                    return;
                 }
-            });
+                Find<TextBox>(f, "txtName").Text = "gm";
+                box.Text = password;
+                Find<Button>(f, "btnOK").PerformClick();
+            };
+            var texts = Messages(() => main.MainMenuStrip.Items[0].PerformClick(), connect);
             Assert.Equal(new[] { "连接Mysql失败，请检查设置" }, texts);
             Assert.False(Form1.Conn2);
             Assert.Equal(0, grid.Rows.Count);
 
             password = "gmpass";
-            okClicks = 0;
-            texts = Messages(() => main.MainMenuStrip.Items[0].PerformClick(), f =>
-            {
-                if (f is SQLAtionForm && okClicks++ == 0)
-                {
-                    Find<TextBox>(f, "txtName").Text = "gm";
-                    Find<TextBox>(f, "txtPassword").Text = password;
-                    Find<Button>(f, "btnOK").PerformClick();
-                }
-            });
+            texts = Messages(() => main.MainMenuStrip.Items[0].PerformClick(), connect);
             Assert.Empty(texts);
             Assert.True(Form1.Conn2);
             Assert.Equal("gm", Form1.mysqlName);

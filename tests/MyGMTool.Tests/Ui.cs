@@ -63,7 +63,7 @@ namespace MyGMTool.Tests
         }
 
         // Runs the action; every 200 ms closes open message boxes (their texts are returned)
-        // and hands each other open form to onForm, after the tick.
+        // and hands each other open form to onForm, after the tick, while it is still shown.
         protected static List<string> Messages(Action action, Action<Form> onForm = null)
         {
             List<string> texts = new List<string>();
@@ -80,7 +80,7 @@ namespace MyGMTool.Tests
                     else if (onForm != null)
                     {
                         Form form = f;
-                        form.BeginInvoke(new Action(() => onForm(form)));
+                        form.BeginInvoke(new Action(() => { if (form.Visible) onForm(form); }));
                     }
                 }
             };
