@@ -2,7 +2,7 @@ using System.Text;
 
 namespace MyGMTool
 {
-    //MD5加密：code为32时返回32位小写十六进制，16时返回中间16位
+    //MD5加密：返回32位小写十六进制
     public static class MD5
     {
         public static string Encrypt(string str, int code)
@@ -13,7 +13,7 @@ namespace MyGMTool
             {
                 sb.Append(b.ToString("x2"));
             }
-            return code == 16 ? sb.ToString().Substring(8, 16) : sb.ToString();
+            return sb.ToString();
         }
     }
 }
