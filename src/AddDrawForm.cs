@@ -138,7 +138,7 @@ namespace MyGMTool
             try
             {
                 MySqlConnection conn = new MySqlConnection("server=" + Form1.mysqlAddress + ";user id=" + Form1.mysqlName + ";password=" + Form1.mysqlPassword + ";database=" + Form1.mysqlMy + ";charset=gb2312");
-                MySqlCommand sqlcond = new MySqlCommand("insert into cq_lottery VALUES(" + this.totallottery + ",1,?rank,?chance,?prize_name,?prize_item,4,?hole_num,?addition_lev,8,?fire_atk,?wind_atk,?water_atk,?earth_atk )", conn);
+                MySqlCommand sqlcond = new MySqlCommand("insert into cq_lottery select IFNULL(MAX(id)+1,0),1,?rank,?chance,?prize_name,?prize_item,4,?hole_num,?addition_lev,8,?fire_atk,?wind_atk,?water_atk,?earth_atk from cq_lottery", conn);
                 sqlcond.Parameters.Add("?rank", MySql.Data.MySqlClient.MySqlDbType.Int16);
                 sqlcond.Parameters["?rank"].Value = txtAddRank.Text;
 

@@ -77,7 +77,7 @@ namespace MyGMTool.Tests
         [Fact]
         public void AddPrize_InsertsRowPerQualityAndRefreshesMainWindow()
         {
-            Sql("my", "insert into cq_itemtype values (410225,'学徒杖'); insert into cq_lottery values (0,1,1,10,'法帽',130010,4,0,0,8,0,0,0,0)");
+            Sql("my", "insert into cq_itemtype values (410225,'学徒杖'); insert into cq_lottery values (1,1,1,10,'法帽',130010,4,0,0,8,0,0,0,0)");
             Form1 main = new Form1();
             main.Show();
             AddDrawForm form = ChooseItem("rbnMagicAtk", "学徒杖");
@@ -96,14 +96,17 @@ namespace MyGMTool.Tests
                 Assert.Empty(Messages(() => Click(form, "button3")));
                 Assert.Equal(new[] { "插入成功" }, Messages(() => Click(form, "button1")));
                 Assert.Equal("1,2,30,学徒杖奖," + (410220 + q) + ",4,1,3,8,4,5,6,7", Scalar("my",
-                    "select concat_ws(',',type,`rank`,chance,prize_name,prize_item,col7,hole_num,addition_lev,col10,fire_atk,wind_atk,water_atk,earth_atk) from cq_lottery where id = " + (q + 1)));
+                    "select concat_ws(',',type,`rank`,chance,prize_name,prize_item,col7,hole_num,addition_lev,col10,fire_atk,wind_atk,water_atk,earth_atk) from cq_lottery where id = " + (q + 2)));
                 Assert.Equal(q + 2, Find<DataGridView>(main, "dataGridView1").Rows.Count);
             }
+
+            Assert.Equal(new[] { "插入成功" }, Messages(() => Click(form, "button1")));
+            Assert.Equal("7", Scalar("my", "select max(id) from cq_lottery"));
 
             Find<TextBox>(form, "txtAddChance").Text = "";
             Click(form, "button3");
             Assert.Equal(new[] { "插入失败" }, Messages(() => Click(form, "button1")));
-            Assert.Equal("6", Scalar("my", "select count(*) from cq_lottery"));
+            Assert.Equal("7", Scalar("my", "select count(*) from cq_lottery"));
 
             Click(form, "button2");
             Assert.True(form.IsDisposed);
