@@ -94,7 +94,7 @@ namespace MyGMTool
 
         private void button3_Click(object sender, System.EventArgs e)
         {
-            if (int.Parse(listBox1.SelectedItems.Count.ToString()) < 1)
+            if (listBox1.SelectedItems.Count < 1)
             {
                 MessageBox.Show("你没选择任何东西");
             }

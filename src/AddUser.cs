@@ -39,7 +39,7 @@ namespace MyGMTool
                 if (myreader.Read())
                 {
                     rowinfo += myreader["name"];
-                    if (rowinfo == this.txtAddName.Text.ToString())
+                    if (rowinfo == this.txtAddName.Text)
                     {
                          MessageBox.Show("对不起！你说添加的用户名已已经存在");
                          myreader.Close();
@@ -108,7 +108,7 @@ namespace MyGMTool
                 {
                     rowinfo += myreader["name"];
                     rowinfo1 += myreader["VIP"];
-                    if (rowinfo == this.txtDelName.Text.ToString())
+                    if (rowinfo == this.txtDelName.Text)
                     {
                         MessageBox.Show("该用户存在。");
                         DelQuery = true;
