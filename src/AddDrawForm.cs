@@ -15,7 +15,6 @@ namespace MyGMTool
         //装备品级
         private Rank ChooseRank = Rank.Defult;
         private int pids = 0;
-        private int totallottery = 0;
 
         //构造
         public AddDrawForm()
@@ -103,7 +102,7 @@ namespace MyGMTool
                 try
                 {
                     MySqlConnection conn = new MySqlConnection("server=" + Form1.mysqlAddress + ";user id=" + Form1.mysqlName + ";password=" + Form1.mysqlPassword + ";database=" + Form1.mysqlMy + ";charset=gb2312");
-                    MySqlDataAdapter myda = new MySqlDataAdapter("select `name` as ChooseName,CONCAT(LEFT(id,LENGTH(id)-1),'0') as Pid from cq_itemtype where name = ?name;select * from cq_lottery",conn);
+                    MySqlDataAdapter myda = new MySqlDataAdapter("select `name` as ChooseName,CONCAT(LEFT(id,LENGTH(id)-1),'0') as Pid from cq_itemtype where name = ?name",conn);
                     myda.SelectCommand.Parameters.AddWithValue("?name", listBox1.SelectedItem.ToString());
                     conn.Open();
                     DataSet sqlDs = new DataSet();
@@ -116,8 +115,6 @@ namespace MyGMTool
                     //取出物品查询的结果表
                     DataTable dtable = sqlDs.Tables[0];
 
-                    totallottery = sqlDs.Tables[1].Rows.Count;
-                    
                     pids = int.Parse(dtable.Rows[0]["Pid"].ToString());
                     lblItemID.Text = "" + pids + "";
                 }
